@@ -33,4 +33,12 @@ public class Tests
         Assert.Equal(10, lines.Count(line => line.StartsWith("Box ") && line.Contains("This is unauthorized copy of the game.")));
         Assert.DoesNotContain(lines, line => line.StartsWith("LoadLevel"));
     }
+
+    [Fact]
+    public void LinkButtonsOpenTheirPagesInANewWindowInTheOrderClicked() =>
+        Assert.Equal(new[]
+        {
+            "openWindow https://www.facebook.com/ExampleGamesPage/",
+            "openWindow https://play.google.com/store/apps/developer?id=ExampleStudioTwo",
+        }, Run("OpenFacebook", "OpenPlayStoreTATA")[^2..]);
 }
