@@ -9,7 +9,11 @@ Send(splash, "Start");
 Time.deltaTime = 1f;
 for (int frame = 0; frame < 10; frame++)
 {
-    Send(splash, "OnGUI");
+    foreach (var type in new[] { EventType.Layout, EventType.Repaint })
+    {
+        Event.current = new Event { type = type };
+        Send(splash, "OnGUI");
+    }
 }
 foreach (string button in args)
 {

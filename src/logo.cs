@@ -19,11 +19,14 @@ public class logo : MonoBehaviour
 	}
 	void OnGUI ()
 	{
-        this.timer += Time.deltaTime;
-        if (this.timer > 4f)
+        if (Event.current.type == EventType.Repaint)
+        {
+            this.timer += Time.deltaTime;
+        }
+        if (this.timer > 4f && Event.current.type == EventType.Repaint)
         {
             // After a 4 s hold the wipe grows 180 px/s, so a 900-px-wide screen finishes 5 s
-            // later; OnGUI may run several times a frame, speeding both timers.
+            // later; OnGUI runs once per GUI event, so the timers move on Repaint alone.
             this.timer2 += 180f * Time.deltaTime;
         }
         if (this.timer2 > (float) Screen.width && Application.absoluteURL.IndexOf("gameportal.example") > -1)

@@ -29,10 +29,23 @@ namespace UnityEngine
         public static int height = 600;
     }
 
+    public enum EventType { Layout, Repaint }
+
+    public class Event
+    {
+        public static Event current;
+        public EventType type;
+    }
+
     public static class GUI
     {
-        public static void DrawTexture(Rect position, Texture image) => Console.WriteLine($"DrawTexture {position}");
+        public static void DrawTexture(Rect position, Texture image) => Draw($"DrawTexture {position}");
 
-        public static void Box(Rect position, string text) => Console.WriteLine($"Box {position} {text}");
+        public static void Box(Rect position, string text) => Draw($"Box {position} {text}");
+
+        static void Draw(string text)
+        {
+            if (Event.current.type == EventType.Repaint) Console.WriteLine(text);
+        }
     }
 }
