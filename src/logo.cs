@@ -19,15 +19,15 @@ public class logo : MonoBehaviour
 	}
 	void OnGUI ()
 	{
+        // OnGUI runs once per GUI event, so the timers move on Repaint alone.
         if (Event.current.type == EventType.Repaint)
         {
             this.timer += Time.deltaTime;
-        }
-        if (this.timer > 4f && Event.current.type == EventType.Repaint)
-        {
-            // After a 4 s hold the wipe grows 180 px/s, so a 900-px-wide screen finishes 5 s
-            // later; OnGUI runs once per GUI event, so the timers move on Repaint alone.
-            this.timer2 += 180f * Time.deltaTime;
+            if (this.timer > 4f)
+            {
+                // After a 4 s hold the wipe grows 180 px/s, so a 900-px-wide screen finishes 5 s later.
+                this.timer2 += 180f * Time.deltaTime;
+            }
         }
         if (this.timer2 > (float) Screen.width && Application.absoluteURL.IndexOf("gameportal.example") > -1)
         {
