@@ -29,16 +29,16 @@ public class logo : MonoBehaviour
                 this.timer2 += 180f * Time.deltaTime;
             }
         }
-        if (this.timer2 > (float) Screen.width && Application.absoluteURL.IndexOf("gameportal.example") > -1)
+        if (this.timer2 > Screen.width && Application.absoluteURL.IndexOf("gameportal.example") > -1)
         {
             Application.LoadLevel(1);
         }
-        GUI.DrawTexture(new Rect(0f, 0f, (float) Screen.width, (float) Screen.height), this.blackScreen2);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.blackScreen2);
         // Shrinking the top picture from the right reveals blackScreen2 beneath.
-        GUI.DrawTexture(new Rect(0f, 0f, Screen.width - this.timer2, (float) Screen.height), this.blackScreen);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width - this.timer2, Screen.height), this.blackScreen);
         if (Application.absoluteURL.IndexOf("gameportal.example") <= -1)
         {
-            GUI.Box(new Rect(0f, 0f, (float) Screen.width, (float) Screen.height), "This is unauthorized copy of the game. This copy does not work. Play original at www.gameportal.example/multiplayer/pixel-gun-apocalypse/en");
+            GUI.Box(new Rect(0f, 0f, Screen.width, Screen.height), "This is unauthorized copy of the game. This copy does not work. Play original at www.gameportal.example/multiplayer/pixel-gun-apocalypse/en");
         }
 	}
 }
